@@ -38,13 +38,12 @@ namespace TestSample {
       get { return _btnInputFile; }
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-        EventHandler eventHandler = OnSelectSvgFile;
         if (_btnInputFile != null) {
-          _btnInputFile.Click -= eventHandler;
+          _btnInputFile.Click -= OnSelectSvgFile;
         }
         _btnInputFile = value;
         if (_btnInputFile != null) {
-          _btnInputFile.Click += eventHandler;
+          _btnInputFile.Click += OnSelectSvgFile;
         }
       }
     }

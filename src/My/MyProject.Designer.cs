@@ -126,7 +126,7 @@ namespace TestSample.My {
       [DebuggerHidden()]
       private void Dispose__Instance__<T>(ref T instance) where T : Form {
         instance.Dispose();
-        instance = ((T)(null));
+        instance = null;
       }
       
       [DebuggerHidden()]
