@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TestSample {
   public partial class MainForm : Form {
 
-    public MainForm() : base() {
+    public MainForm() {
       //This call is required by the Windows Form Designer.
       InitializeComponent();
     }

@@ -9,7 +9,7 @@ namespace TestSample {
     private readonly SvgViewbox svgViewbox = new SvgViewbox();
     private string svgFilePath = "";
 
-    public SvgHostElement() : base() {
+    public SvgHostElement() {
       this.DoubleBuffered = true;
       this.ResizeRedraw = true;
     }

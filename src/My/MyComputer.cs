@@ -6,7 +6,7 @@ namespace TestSample.My {
 	internal class MyComputer : global::Microsoft.VisualBasic.Devices.Computer {
     [global::System.Diagnostics.DebuggerHiddenAttribute()]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public MyComputer() : base() {
+    public MyComputer() {
     }
   }
 }
