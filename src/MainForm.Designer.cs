@@ -1,6 +1,4 @@
 using System.Drawing;
-using SharpVectors.Converters;
-using Microsoft.VisualBasic;
 using System;
 using System.Windows.Forms;
 
